@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
+using System.Reflection;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using Mef.FileListing.Contracts;
+
+namespace Mef.FileListing
+{
+    public partial class MainWindow : IHost
+    {
+        public Window ParentWindow
+        {
+            get { return this; }
+        }
+
+        public TabControl TabControl
+        {
+            get { return tabControl; }
+        }
+
+        public StatusBarItem StatusBar
+        {
+            get { return statusBar; }
+        }
+
+        public MainWindow()
+        {
+            InitializeComponent();
+
+            var catalog = new AggregateCatalog();
+            catalog.Catalogs.Add(new AssemblyCatalog(Assembly.GetExecutingAssembly()));
+            // The path is relative to the process working directory, not the executable's folder.
+            catalog.Catalogs.Add(new DirectoryCatalog("./Parts"));
+
+            var container = new CompositionContainer(catalog);
+            // ComposeParts fills ChildContents; it must run before the loop below, or
+            // ChildContents is still null and the loop throws.
+            container.ComposeParts(this);
+
+            // Reading Value creates each part on first access, so every plug-in is constructed and
+            // initialized here, in catalog order.
+            foreach (var _ in ChildContents)
+            {
+                _.Value.Initialize();
+            }
+        }
+
+        [ImportMany]
+        IEnumerable<Lazy<IChildContent>> ChildContents { get; set; }
+
+        void CloseButtonClick(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+    }
+}
