@@ -25,7 +25,7 @@ namespace LibFileListing
             if (!String.IsNullOrEmpty(path) && !IsValidDirectory(path))
                 return false;
 
-            return !String.IsNullOrEmpty(fileName) && fileName.IndexOfAny(Path.GetInvalidFileNameChars()) > -1;
+            return !String.IsNullOrEmpty(fileName) && fileName.IndexOfAny(Path.GetInvalidFileNameChars()) < 0;
         }
 
         [ContractVerification(true)]
