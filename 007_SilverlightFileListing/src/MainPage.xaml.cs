@@ -115,6 +115,7 @@ namespace Silverlight.FileListing
 
 			if (mainPage != null)
 			{
+				mainPage.SourceFolder.ItemsSource = e.NewValue as IEnumerable<string>;
 			}
 		}
 
@@ -138,7 +139,7 @@ namespace Silverlight.FileListing
 		{
 			if (Directories == null)
 			{
-				RetrieveDirectories(@"");
+				RetrieveDirectories(@".");
 			}
 		}
 

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.ServiceModel;
+using System.Threading;
 using FileListing.Tests;
 using Lib.FileListing.Contracts;
 using Xunit;
@@ -56,6 +58,41 @@ namespace FileListingService.Tests
                              Channel<IFileListing>("FileListingService").FileListing(tree.Root, "*.txt", true));
                 Assert.Equal(new[] { tree.Root, tree["sub"], tree["sub", "deep"] },
                              Channel<IDirectoryListing>("DirectoryListingService").DirectoryListing(tree.Root));
+            }
+        }
+
+        [Fact]
+        public void SilverlightClientsGetTheListingsFromTheHost()
+        {
+            using (var tree = new TempTree())
+            using (var done = new CountdownEvent(2))
+            {
+                Exception error = null;
+                IEnumerable<string> listedFiles = null, listedDirectories = null;
+                var files = new Silverlight.FileListing.FileListingService.FileListingServiceClient();
+                var directories = new Silverlight.FileListing.DirectoryListingService.FileListingServiceClient();
+                files.FileListingCompleted += (sender, e) =>
+                {
+                    error = e.Error ?? error;
+                    listedFiles = e.Error == null ? e.Result : null;
+                    done.Signal();
+                };
+                directories.DirectoryListingCompleted += (sender, e) =>
+                {
+                    error = e.Error ?? error;
+                    listedDirectories = e.Error == null ? e.Result : null;
+                    done.Signal();
+                };
+
+                files.FileListingAsync(tree.Root, "*.log", true);
+                directories.DirectoryListingAsync(tree.Root);
+
+                Assert.True(done.Wait(30000));
+                Assert.Null(error);
+                Assert.Equal(new[] { tree["b.log"] }, listedFiles);
+                Assert.Equal(new[] { tree.Root, tree["sub"], tree["sub", "deep"] }, listedDirectories);
+                files.CloseAsync();
+                directories.CloseAsync();
             }
         }
 
