@@ -176,7 +176,13 @@ namespace Microsoft.Moles.Framework.Moles
 
         private static bool Prefix(MethodBase __originalMethod, object __instance, object[] __args, ref object __result)
         {
-            return !Detour(__originalMethod, __instance, __args, out __result);
+            if (Detour(__originalMethod, __instance, __args, out __result))
+                return false;
+            // Harmony unboxes the result after the prefix even when the original runs next.
+            Type returnType = ((MethodInfo)__originalMethod).ReturnType;
+            if (returnType.IsValueType)
+                __result = Activator.CreateInstance(returnType);
+            return true;
         }
 
         private static bool VoidPrefix(MethodBase __originalMethod, object __instance, object[] __args)

@@ -76,6 +76,21 @@ namespace LibFileListing.Tests
         }
 
         [Fact]
+        public void MoleOnAValueResultIsTakenOffAgain()
+        {
+            MFileExtension.IsValidFilenameString = fullFileName => false;
+            try
+            {
+                Assert.False("new.txt".IsValidFilename());
+            }
+            finally
+            {
+                MFileExtension.IsValidFilenameString = null;
+            }
+            Assert.True("new.txt".IsValidFilename());
+        }
+
+        [Fact]
         public void ConstructorMoleRunsInsteadOfTheConstructor()
         {
             ListDirectories constructed = null;
