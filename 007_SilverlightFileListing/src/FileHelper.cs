@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Controls;
 
 namespace Silverlight.FileListing
@@ -9,7 +10,7 @@ namespace Silverlight.FileListing
 	public sealed class FileHelper
 	{
 		/// <summary>
-		/// The chosen file's name; Silverlight gives no folder with it.
+		/// The chosen file's path: its name in the user's Documents folder, since Silverlight gives no folder with it.
 		/// </summary>
 		public String Filename
 		{
@@ -18,7 +19,9 @@ namespace Silverlight.FileListing
 		}
 
 		/// <summary>
-		/// Create a dialog for saving a file. Silverlight 4's dialog takes no initial name and no title.
+		/// Create a dialog for saving a file. Silverlight 4's dialog takes no initial name and no title,
+		/// and gives the chosen name without its folder; Filename puts that name in the user's Documents folder,
+		/// where an out-of-browser application with elevated trust may write.
 		/// <param name="initialFilename">The initial filename.</param>
 		/// <param name="title">The window title name.</param>
 		/// <param name="filter">The extension filter, e.g. "Text Files (*.txt)|*.txt".</param>
@@ -31,7 +34,7 @@ namespace Silverlight.FileListing
 
 			if (dlg.ShowDialog() == true)
 			{
-				Filename = dlg.SafeFileName;
+				Filename = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), dlg.SafeFileName);
 				return true;
 			}
 			// Cleared on cancel so callers can rely on Filename matching the return value.
