@@ -11,17 +11,16 @@ namespace LibFileListing
         [ContractVerification(true)]
         public static void CreateFileList(string outputFilename, string directoryName, IEnumerable<string> data)
         {
-            // The file is created or overwritten, and if a line throws, the writer is never
-            // closed.
-            StreamWriter writer = new StreamWriter(outputFilename);
-            // Markers frame the listing with the directory name so the start and end can be found
-            // in the text.
-            writer.WriteLine("***** Begin " + directoryName);
-            foreach (string line in data)
-                writer.WriteLine(line);
-            writer.WriteLine("***** End " + directoryName);
-
-            writer.Close();
+            // The file is created or overwritten, and the writer is closed even if a line throws.
+            using (StreamWriter writer = new StreamWriter(outputFilename))
+            {
+                // Markers frame the listing with the directory name so the start and end can be
+                // found in the text.
+                writer.WriteLine("***** Begin " + directoryName);
+                foreach (string line in data)
+                    writer.WriteLine(line);
+                writer.WriteLine("***** End " + directoryName);
+            }
         }
     }
 }

@@ -11,18 +11,17 @@ namespace Silverlight.FileListing
 		{
 			// Output is a begin marker, one line per entry, then an end marker; an empty result
 			// still writes both markers.
-			StreamWriter writer = new StreamWriter(@outputFilename);
-
-			writer.WriteLine("***** Begin " + directoryName);
-
-			foreach (string line in data)
+			using (StreamWriter writer = new StreamWriter(@outputFilename))
 			{
-				writer.WriteLine(line);
+				writer.WriteLine("***** Begin " + directoryName);
+
+				foreach (string line in data)
+				{
+					writer.WriteLine(line);
+				}
+
+				writer.WriteLine("***** End " + directoryName);
 			}
-
-			writer.WriteLine("***** End " + directoryName);
-
-			writer.Close();
 		}
 	}
 }
