@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
+using System.IO;
 using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
@@ -33,8 +34,8 @@ namespace Mef.FileListing
 
             var catalog = new AggregateCatalog();
             catalog.Catalogs.Add(new AssemblyCatalog(Assembly.GetExecutingAssembly()));
-            // The path is relative to the process working directory, not the executable's folder.
-            catalog.Catalogs.Add(new DirectoryCatalog("./Parts"));
+            // The Parts folder beside the executable, whatever the working directory.
+            catalog.Catalogs.Add(new DirectoryCatalog(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parts")));
 
             var container = new CompositionContainer(catalog);
             // ComposeParts fills ChildContents; it must run before the loop below, or
