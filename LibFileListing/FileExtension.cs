@@ -17,12 +17,12 @@ namespace LibFileListing
             if (File.Exists(fullFileName))
                 return true;
 
-            string path = Path.GetPathRoot(fullFileName);
+            string root = Path.GetPathRoot(fullFileName);
             // For "C:\a.txt" the root is "C:\" and the rest is "a.txt"; a relative name has an
             // empty root.
-            string fileName = fullFileName.Substring(path.Length);
+            string fileName = fullFileName.Substring(root.Length);
 
-            if (!String.IsNullOrEmpty(path) && !IsValidDirectory(path))
+            if (!String.IsNullOrEmpty(root) && !IsValidDirectory(root))
                 return false;
 
             return !String.IsNullOrEmpty(fileName) && fileName.IndexOfAny(Path.GetInvalidFileNameChars()) < 0;

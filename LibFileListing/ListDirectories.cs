@@ -45,7 +45,7 @@ namespace LibFileListing
 
                 // Children are added before recursing, so each level's names come before the
                 // deeper ones, breadth first within each parent.
-                directories.AddRange(subDirs.Select(directory => directory.FullName).ToList());
+                directories.AddRange(subDirs.Select(directory => directory.FullName));
 
                 foreach (var directory in subDirs)
                         directories.AddRange(AddSubdirectoriesToList(directory));
@@ -54,9 +54,7 @@ namespace LibFileListing
             {
             }
 
-            IEnumerable<string> result = directories;
-
-            return result;
+            return directories;
         }
 
     }
