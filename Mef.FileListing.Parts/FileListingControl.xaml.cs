@@ -153,10 +153,10 @@ namespace Mef.FileListing.Parts
             if (string.IsNullOrEmpty(directoryName) || string.IsNullOrEmpty(outputFileName))
                 return false;
 
-            var files = new ListFiles();
+            var listFiles = new ListFiles();
             // Search patterns the XAML offers: only "*.*" in the shown markup.
-            var directories = files.FileListing(directoryName, fileFilter, includeSubdirectories);
-            FileListingWriter.CreateFileList(outputFileName, directoryName, directories);
+            var files = listFiles.FileListing(directoryName, fileFilter, includeSubdirectories);
+            FileListingWriter.CreateFileList(outputFileName, directoryName, files);
 
             return true;
         }

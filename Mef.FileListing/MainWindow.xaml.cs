@@ -44,9 +44,9 @@ namespace Mef.FileListing
 
             // Reading Value creates each part on first access, so every plug-in is constructed and
             // initialized here, in catalog order.
-            foreach (var _ in ChildContents)
+            foreach (var childContent in ChildContents)
             {
-                _.Value.Initialize();
+                childContent.Value.Initialize();
             }
         }
 

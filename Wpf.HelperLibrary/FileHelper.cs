@@ -59,17 +59,17 @@ namespace Wpf.HelperLibrary
 
          // Any file may be picked; the filter only exists so every file is visible when browsing
          // for its folder.
-         OpenFileDialog win = new OpenFileDialog();
-         win.Filter = "All (*.*)|*.*";
-         win.InitialDirectory = initialPath;
-         win.Title = title;
+         OpenFileDialog dlg = new OpenFileDialog();
+         dlg.Filter = "All (*.*)|*.*";
+         dlg.InitialDirectory = initialPath;
+         dlg.Title = title;
 
-         Nullable<Boolean> retVal = win.ShowDialog(ParentWindow);
+         Nullable<Boolean> retVal = dlg.ShowDialog(ParentWindow);
          // ShowDialog returns false on cancel, so Value is safe to read here; true means the user
          // confirmed a file.
          if (retVal.Value)
          {
-            FileInfo info = new FileInfo(win.FileName);
+            FileInfo info = new FileInfo(dlg.FileName);
             // Only the folder is kept: picking "C:\Data\report.txt" stores "C:\Data" in Filename,
             // not the file path.
             Filename = info.DirectoryName;
@@ -100,22 +100,22 @@ namespace Wpf.HelperLibrary
          if (isSaveDialog)
          {
             // Configure save file dialog box
-            Microsoft.Win32.SaveFileDialog me = new Microsoft.Win32.SaveFileDialog();
+            SaveFileDialog saveDlg = new SaveFileDialog();
             // The filter uses the dialog's "Label|pattern" pairs, e.g. "Text (*.txt)|*.txt"; a
             // malformed string makes the assignment throw.
-            me.Filter = filter;
-            me.FileName = initialFilename;
-            me.Title = title;
-            dlg = me;
+            saveDlg.Filter = filter;
+            saveDlg.FileName = initialFilename;
+            saveDlg.Title = title;
+            dlg = saveDlg;
          }
          else
          {
             // Configure open file dialog box 
-            Microsoft.Win32.OpenFileDialog me = new Microsoft.Win32.OpenFileDialog();
-            me.Filter = filter;
-            me.FileName = initialFilename;
-            me.Title = title;
-            dlg = me;
+            OpenFileDialog openDlg = new OpenFileDialog();
+            openDlg.Filter = filter;
+            openDlg.FileName = initialFilename;
+            openDlg.Title = title;
+            dlg = openDlg;
          }
 
          // Show the file dialog box 
