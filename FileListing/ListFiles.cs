@@ -77,7 +77,7 @@ namespace FileListing
         {
             if (Directory.Exists(DirectoryName))
             {
-                System.IO.DirectoryInfo directoryInfo = new DirectoryInfo(DirectoryName);
+                DirectoryInfo directoryInfo = new DirectoryInfo(DirectoryName);
                 // The header is written only when the folder exists, so a missing folder leaves
                 // the writer untouched rather than writing an empty heading.
                 writer.WriteLine("***** {0}", directoryInfo.FullName);

@@ -11,7 +11,7 @@ namespace Silverlight.FileListing
 		{
 			// Output is a begin marker, one line per entry, then an end marker; an empty result
 			// still writes both markers.
-			using (StreamWriter writer = new StreamWriter(@outputFilename))
+			using (StreamWriter writer = new StreamWriter(outputFilename))
 			{
 				writer.WriteLine("***** Begin " + directoryName);
 

@@ -43,9 +43,9 @@ namespace Silverlight.FileListing
 			get
 			{
 				string filter = string.Empty;
-				if (FileFilter != null && (FileFilter as ComboBox).SelectedItem != null)
+				if (FileFilter != null && FileFilter.SelectedItem != null)
 				{
-					ComboBoxItem item = (FileFilter as ComboBox).SelectedItem as ComboBoxItem;
+					ComboBoxItem item = FileFilter.SelectedItem as ComboBoxItem;
 					Debug.Assert(item != null);
 					filter = item.Tag as string;
 					Debug.Assert(filter != null);
